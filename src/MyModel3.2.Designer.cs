@@ -2,10 +2,10 @@ using System;
 
 namespace Entity_FrameWork
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_TelephoneCompany")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_TelephoneCompany")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Table_TelephoneCompany : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Table_TelephoneCompany : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Table_TelephoneCompany object.
@@ -20,7 +20,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -34,7 +34,7 @@ namespace Entity_FrameWork
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -52,7 +52,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CompanyName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyName
         {
@@ -64,7 +64,7 @@ namespace Entity_FrameWork
             {
                 OnCompanyNameChanging(value);
                 ReportPropertyChanging("CompanyName");
-                _CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CompanyName");
                 OnCompanyNameChanged();
             }
@@ -76,7 +76,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameBakshe in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameBakshe
         {
@@ -88,7 +88,7 @@ namespace Entity_FrameWork
             {
                 OnNameBaksheChanging(value);
                 ReportPropertyChanging("NameBakshe");
-                _NameBakshe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameBakshe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameBakshe");
                 OnNameBaksheChanged();
             }
@@ -100,7 +100,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameMassol in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameMassol
         {
@@ -112,7 +112,7 @@ namespace Entity_FrameWork
             {
                 OnNameMassolChanging(value);
                 ReportPropertyChanging("NameMassol");
-                _NameMassol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameMassol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameMassol");
                 OnNameMassolChanged();
             }
@@ -124,7 +124,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Telephone in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telephone
         {
@@ -136,7 +136,7 @@ namespace Entity_FrameWork
             {
                 OnTelephoneChanging(value);
                 ReportPropertyChanging("Telephone");
-                _Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telephone");
                 OnTelephoneChanged();
             }
@@ -148,7 +148,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Mobile in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -160,7 +160,7 @@ namespace Entity_FrameWork
             {
                 OnMobileChanging(value);
                 ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mobile");
                 OnMobileChanged();
             }
@@ -172,7 +172,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Address in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -184,7 +184,7 @@ namespace Entity_FrameWork
             {
                 OnAddressChanging(value);
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
                 OnAddressChanged();
             }
@@ -194,10 +194,10 @@ namespace Entity_FrameWork
         partial void OnAddressChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_TelephonePerson")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_TelephonePerson")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Table_TelephonePerson : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Table_TelephonePerson : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Table_TelephonePerson object.
@@ -212,7 +212,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -226,7 +226,7 @@ namespace Entity_FrameWork
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -244,7 +244,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Name in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -256,7 +256,7 @@ namespace Entity_FrameWork
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -268,7 +268,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property LastName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -280,7 +280,7 @@ namespace Entity_FrameWork
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -292,7 +292,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Telephone in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telephone
         {
@@ -304,7 +304,7 @@ namespace Entity_FrameWork
             {
                 OnTelephoneChanging(value);
                 ReportPropertyChanging("Telephone");
-                _Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telephone");
                 OnTelephoneChanged();
             }
@@ -316,7 +316,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Mobile in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -328,7 +328,7 @@ namespace Entity_FrameWork
             {
                 OnMobileChanging(value);
                 ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mobile");
                 OnMobileChanged();
             }
@@ -340,7 +340,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Address in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -352,7 +352,7 @@ namespace Entity_FrameWork
             {
                 OnAddressChanging(value);
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
                 OnAddressChanged();
             }
@@ -362,10 +362,10 @@ namespace Entity_FrameWork
         partial void OnAddressChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_User")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Table_User")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Table_User : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Table_User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Table_User object.
@@ -380,7 +380,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -394,7 +394,7 @@ namespace Entity_FrameWork
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -412,7 +412,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property User in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String User
         {
@@ -424,7 +424,7 @@ namespace Entity_FrameWork
             {
                 OnUserChanging(value);
                 ReportPropertyChanging("User");
-                _User = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User");
                 OnUserChanged();
             }
@@ -436,7 +436,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Password in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -448,7 +448,7 @@ namespace Entity_FrameWork
             {
                 OnPasswordChanging(value);
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Password");
                 OnPasswordChanged();
             }
@@ -458,10 +458,10 @@ namespace Entity_FrameWork
         partial void OnPasswordChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ViewFactor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ViewFactor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ViewFactor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ViewFactor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new ViewFactor object.
@@ -476,7 +476,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CodFactor in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CodFactor
         {
@@ -490,7 +490,7 @@ namespace Entity_FrameWork
                 {
                     OnCodFactorChanging(value);
                     ReportPropertyChanging("CodFactor");
-                    _CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CodFactor");
                     OnCodFactorChanged();
                 }
@@ -508,7 +508,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Buyer in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Buyer
         {
@@ -520,7 +520,7 @@ namespace Entity_FrameWork
             {
                 OnBuyerChanging(value);
                 ReportPropertyChanging("Buyer");
-                _Buyer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Buyer");
                 OnBuyerChanged();
             }
@@ -532,7 +532,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property DateBuy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DateBuy
         {
@@ -544,7 +544,7 @@ namespace Entity_FrameWork
             {
                 OnDateBuyChanging(value);
                 ReportPropertyChanging("DateBuy");
-                _DateBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DateBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DateBuy");
                 OnDateBuyChanged();
             }
@@ -556,7 +556,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameKala
         {
@@ -568,7 +568,7 @@ namespace Entity_FrameWork
             {
                 OnNameKalaChanging(value);
                 ReportPropertyChanging("NameKala");
-                _NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameKala");
                 OnNameKalaChanged();
             }
@@ -580,7 +580,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Model in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Model
         {
@@ -592,7 +592,7 @@ namespace Entity_FrameWork
             {
                 OnModelChanging(value);
                 ReportPropertyChanging("Model");
-                _Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Model");
                 OnModelChanged();
             }
@@ -604,7 +604,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Tedad in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tedad
         {
@@ -616,7 +616,7 @@ namespace Entity_FrameWork
             {
                 OnTedadChanging(value);
                 ReportPropertyChanging("Tedad");
-                _Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tedad");
                 OnTedadChanged();
             }
@@ -628,7 +628,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Money in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Money
         {
@@ -640,7 +640,7 @@ namespace Entity_FrameWork
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -650,10 +650,10 @@ namespace Entity_FrameWork
         partial void OnMoneyChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ViewFactorNew")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="ViewFactorNew")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ViewFactorNew : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ViewFactorNew : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new ViewFactorNew object.
@@ -668,7 +668,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CodFactor in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CodFactor
         {
@@ -682,7 +682,7 @@ namespace Entity_FrameWork
                 {
                     OnCodFactorChanging(value);
                     ReportPropertyChanging("CodFactor");
-                    _CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CodFactor");
                     OnCodFactorChanged();
                 }
@@ -700,7 +700,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Buyer in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Buyer
         {
@@ -712,7 +712,7 @@ namespace Entity_FrameWork
             {
                 OnBuyerChanging(value);
                 ReportPropertyChanging("Buyer");
-                _Buyer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Buyer");
                 OnBuyerChanged();
             }
@@ -724,7 +724,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property DateBuy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DateBuy
         {
@@ -736,7 +736,7 @@ namespace Entity_FrameWork
             {
                 OnDateBuyChanging(value);
                 ReportPropertyChanging("DateBuy");
-                _DateBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DateBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DateBuy");
                 OnDateBuyChanged();
             }
@@ -748,7 +748,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameKala
         {
@@ -760,7 +760,7 @@ namespace Entity_FrameWork
             {
                 OnNameKalaChanging(value);
                 ReportPropertyChanging("NameKala");
-                _NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameKala");
                 OnNameKalaChanged();
             }
@@ -772,7 +772,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Model in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Model
         {
@@ -784,7 +784,7 @@ namespace Entity_FrameWork
             {
                 OnModelChanging(value);
                 ReportPropertyChanging("Model");
-                _Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Model");
                 OnModelChanged();
             }
@@ -796,7 +796,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Color in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Color
         {
@@ -808,7 +808,7 @@ namespace Entity_FrameWork
             {
                 OnColorChanging(value);
                 ReportPropertyChanging("Color");
-                _Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Color");
                 OnColorChanged();
             }
@@ -820,7 +820,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Tedad in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tedad
         {
@@ -832,7 +832,7 @@ namespace Entity_FrameWork
             {
                 OnTedadChanging(value);
                 ReportPropertyChanging("Tedad");
-                _Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tedad");
                 OnTedadChanged();
             }
@@ -844,7 +844,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Money in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Money
         {
@@ -856,7 +856,7 @@ namespace Entity_FrameWork
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -866,10 +866,10 @@ namespace Entity_FrameWork
         partial void OnMoneyChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_ListKharidKoli_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_ListKharidKoli_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Sp_ListKharidKoli_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class Sp_ListKharidKoli_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         /// <summary>
         /// Create a new Sp_ListKharidKoli_Result object.
@@ -888,7 +888,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CodCompany in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CodCompany
         {
@@ -900,7 +900,7 @@ namespace Entity_FrameWork
             {
                 OnCodCompanyChanging(value);
                 ReportPropertyChanging("CodCompany");
-                _CodCompany = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CodCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CodCompany");
                 OnCodCompanyChanged();
             }
@@ -912,7 +912,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CompanyName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyName
         {
@@ -924,7 +924,7 @@ namespace Entity_FrameWork
             {
                 OnCompanyNameChanging(value);
                 ReportPropertyChanging("CompanyName");
-                _CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CompanyName");
                 OnCompanyNameChanged();
             }
@@ -936,7 +936,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CodBuy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CodBuy
         {
@@ -948,7 +948,7 @@ namespace Entity_FrameWork
             {
                 OnCodBuyChanging(value);
                 ReportPropertyChanging("CodBuy");
-                _CodBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CodBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CodBuy");
                 OnCodBuyChanged();
             }
@@ -960,7 +960,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property DateBuy in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DateBuy
         {
@@ -972,7 +972,7 @@ namespace Entity_FrameWork
             {
                 OnDateBuyChanging(value);
                 ReportPropertyChanging("DateBuy");
-                _DateBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DateBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DateBuy");
                 OnDateBuyChanged();
             }
@@ -984,7 +984,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property CodKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CodKala
         {
@@ -996,7 +996,7 @@ namespace Entity_FrameWork
             {
                 OnCodKalaChanging(value);
                 ReportPropertyChanging("CodKala");
-                _CodKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CodKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CodKala");
                 OnCodKalaChanged();
             }
@@ -1008,7 +1008,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameKala
         {
@@ -1020,7 +1020,7 @@ namespace Entity_FrameWork
             {
                 OnNameKalaChanging(value);
                 ReportPropertyChanging("NameKala");
-                _NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameKala");
                 OnNameKalaChanged();
             }
@@ -1032,7 +1032,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Model in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Model
         {
@@ -1044,7 +1044,7 @@ namespace Entity_FrameWork
             {
                 OnModelChanging(value);
                 ReportPropertyChanging("Model");
-                _Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Model");
                 OnModelChanged();
             }
@@ -1056,7 +1056,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Color in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Color
         {
@@ -1068,7 +1068,7 @@ namespace Entity_FrameWork
             {
                 OnColorChanging(value);
                 ReportPropertyChanging("Color");
-                _Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Color");
                 OnColorChanged();
             }
@@ -1080,7 +1080,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Tedad in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tedad
         {
@@ -1092,7 +1092,7 @@ namespace Entity_FrameWork
             {
                 OnTedadChanging(value);
                 ReportPropertyChanging("Tedad");
-                _Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tedad");
                 OnTedadChanged();
             }
@@ -1104,7 +1104,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Money in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Money
         {
@@ -1116,7 +1116,7 @@ namespace Entity_FrameWork
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -1126,15 +1126,15 @@ namespace Entity_FrameWork
         partial void OnMoneyChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_MaxCustomer_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_MaxCustomer_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Sp_MaxCustomer_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class Sp_MaxCustomer_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         /// <summary>
         /// There are no comments for Property Buyer in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Buyer
         {
@@ -1146,7 +1146,7 @@ namespace Entity_FrameWork
             {
                 OnBuyerChanging(value);
                 ReportPropertyChanging("Buyer");
-                _Buyer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Buyer");
                 OnBuyerChanged();
             }
@@ -1158,7 +1158,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property tedadkharid in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String tedadkharid
         {
@@ -1170,7 +1170,7 @@ namespace Entity_FrameWork
             {
                 OntedadkharidChanging(value);
                 ReportPropertyChanging("tedadkharid");
-                _tedadkharid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _tedadkharid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("tedadkharid");
                 OntedadkharidChanged();
             }
@@ -1180,15 +1180,15 @@ namespace Entity_FrameWork
         partial void OntedadkharidChanged();
     }
     
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_MaxFrosh_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_MaxFrosh_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Sp_MaxFrosh_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class Sp_MaxFrosh_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         /// <summary>
         /// There are no comments for Property CodKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CodKala
         {
@@ -1200,7 +1200,7 @@ namespace Entity_FrameWork
             {
                 OnCodKalaChanging(value);
                 ReportPropertyChanging("CodKala");
-                _CodKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CodKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CodKala");
                 OnCodKalaChanged();
             }
@@ -1212,7 +1212,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property NameKala in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NameKala
         {
@@ -1224,7 +1224,7 @@ namespace Entity_FrameWork
             {
                 OnNameKalaChanging(value);
                 ReportPropertyChanging("NameKala");
-                _NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameKala");
                 OnNameKalaChanged();
             }
@@ -1236,7 +1236,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Model in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Model
         {
@@ -1248,7 +1248,7 @@ namespace Entity_FrameWork
             {
                 OnModelChanging(value);
                 ReportPropertyChanging("Model");
-                _Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Model");
                 OnModelChanged();
             }
@@ -1260,7 +1260,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Color in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Color
         {
@@ -1272,7 +1272,7 @@ namespace Entity_FrameWork
             {
                 OnColorChanging(value);
                 ReportPropertyChanging("Color");
-                _Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Color");
                 OnColorChanged();
             }
@@ -1284,7 +1284,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Frosh in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Frosh
         {
@@ -1296,7 +1296,7 @@ namespace Entity_FrameWork
             {
                 OnFroshChanging(value);
                 ReportPropertyChanging("Frosh");
-                _Frosh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Frosh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Frosh");
                 OnFroshChanged();
             }
@@ -1308,7 +1308,7 @@ namespace Entity_FrameWork
         /// <summary>
         /// There are no comments for Property Money in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Money
         {
@@ -1320,7 +1320,7 @@ namespace Entity_FrameWork
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }

@@ -2,8 +2,8 @@ namespace Entity_FrameWork
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectComment_Result")]
-    public partial class Sp_SelectComment_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectComment_Result")]
+    public partial class Sp_SelectComment_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _id;
         private global::System.String _DateComment;
@@ -17,7 +17,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int id
         {
             get
@@ -27,13 +27,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("id");
-                this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DateComment
         {
             get
@@ -43,13 +43,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("DateComment");
-                this._DateComment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DateComment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DateComment");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Comment
         {
             get
@@ -59,7 +59,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Comment");
-                this._Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }
@@ -67,8 +67,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectCompany_Result")]
-    public partial class Sp_SelectCompany_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectCompany_Result")]
+    public partial class Sp_SelectCompany_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodCompany;
         private global::System.String _CompanyName;
@@ -82,7 +82,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodCompany
         {
             get
@@ -92,13 +92,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodCompany");
-                this._CodCompany = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodCompany");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CompanyName
         {
             get
@@ -108,13 +108,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CompanyName");
-                this._CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CompanyName");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Comment
         {
             get
@@ -124,7 +124,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Comment");
-                this._Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }
@@ -132,8 +132,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectCustomer_Result")]
-    public partial class Sp_SelectCustomer_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectCustomer_Result")]
+    public partial class Sp_SelectCustomer_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodFactor;
         private global::System.String _Buyer;
@@ -147,7 +147,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodFactor
         {
             get
@@ -157,13 +157,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodFactor");
-                this._CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodFactor");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Buyer
         {
             get
@@ -173,13 +173,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Buyer");
-                this._Buyer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Buyer");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DateBuy
         {
             get
@@ -189,7 +189,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("DateBuy");
-                this._DateBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DateBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DateBuy");
             }
         }
@@ -197,8 +197,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result")]
-    public partial class Sp_SelectFactor_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result")]
+    public partial class Sp_SelectFactor_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodFactor;
         private global::System.String _NameKala;
@@ -214,7 +214,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodFactor
         {
             get
@@ -224,13 +224,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodFactor");
-                this._CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodFactor");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NameKala
         {
             get
@@ -240,13 +240,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("NameKala");
-                this._NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NameKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Model
         {
             get
@@ -256,13 +256,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Model");
-                this._Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Model");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tedad
         {
             get
@@ -272,13 +272,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Tedad");
-                this._Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tedad");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Money
         {
             get
@@ -288,7 +288,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Money");
             }
         }
@@ -296,8 +296,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result1")]
-    public partial class Sp_SelectFactor_Result1 : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result1")]
+    public partial class Sp_SelectFactor_Result1 : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodFactor;
         private global::System.String _NameKala;
@@ -314,7 +314,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodFactor
         {
             get
@@ -324,13 +324,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodFactor");
-                this._CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodFactor");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NameKala
         {
             get
@@ -340,13 +340,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("NameKala");
-                this._NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NameKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Model
         {
             get
@@ -356,13 +356,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Model");
-                this._Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Model");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Color
         {
             get
@@ -372,13 +372,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Color");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tedad
         {
             get
@@ -388,13 +388,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Tedad");
-                this._Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tedad");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Money
         {
             get
@@ -404,7 +404,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Money");
             }
         }
@@ -412,8 +412,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result2")]
-    public partial class Sp_SelectFactor_Result2 : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result2")]
+    public partial class Sp_SelectFactor_Result2 : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodFactor;
         private global::System.String _NameKala;
@@ -430,7 +430,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodFactor
         {
             get
@@ -440,13 +440,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodFactor");
-                this._CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodFactor");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NameKala
         {
             get
@@ -456,13 +456,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("NameKala");
-                this._NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NameKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Model
         {
             get
@@ -472,13 +472,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Model");
-                this._Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Model");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Color
         {
             get
@@ -488,13 +488,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Color");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tedad
         {
             get
@@ -504,13 +504,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Tedad");
-                this._Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tedad");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Money
         {
             get
@@ -520,7 +520,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Money");
             }
         }
@@ -528,8 +528,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result3")]
-    public partial class Sp_SelectFactor_Result3 : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectFactor_Result3")]
+    public partial class Sp_SelectFactor_Result3 : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodFactor;
         private global::System.Nullable<int> _CodKala;
@@ -547,7 +547,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodFactor
         {
             get
@@ -557,13 +557,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodFactor");
-                this._CodFactor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodFactor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodFactor");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> CodKala
         {
             get
@@ -573,13 +573,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodKala");
-                this._CodKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NameKala
         {
             get
@@ -589,13 +589,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("NameKala");
-                this._NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NameKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Model
         {
             get
@@ -605,13 +605,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Model");
-                this._Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Model");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Color
         {
             get
@@ -621,13 +621,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Color");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tedad
         {
             get
@@ -637,13 +637,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Tedad");
-                this._Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tedad");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Money
         {
             get
@@ -653,7 +653,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Money");
             }
         }
@@ -661,8 +661,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectKharid_Result")]
-    public partial class Sp_SelectKharid_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectKharid_Result")]
+    public partial class Sp_SelectKharid_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodCompany;
         private int _CodBuy;
@@ -678,7 +678,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodCompany
         {
             get
@@ -688,13 +688,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodCompany");
-                this._CodCompany = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodCompany");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodBuy
         {
             get
@@ -704,13 +704,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodBuy");
-                this._CodBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodBuy");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DateBuy
         {
             get
@@ -720,13 +720,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("DateBuy");
-                this._DateBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DateBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DateBuy");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Money
         {
             get
@@ -736,7 +736,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Money");
             }
         }
@@ -744,8 +744,8 @@ namespace Entity_FrameWork
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectListKharid_Result")]
-    public partial class Sp_SelectListKharid_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="Model", Name="Sp_SelectListKharid_Result")]
+    public partial class Sp_SelectListKharid_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private int _CodBuy;
         private int _CodKala;
@@ -765,7 +765,7 @@ namespace Entity_FrameWork
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodBuy
         {
             get
@@ -775,13 +775,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodBuy");
-                this._CodBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodBuy");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CodKala
         {
             get
@@ -791,13 +791,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("CodKala");
-                this._CodKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CodKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CodKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NameKala
         {
             get
@@ -807,13 +807,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("NameKala");
-                this._NameKala = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NameKala = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NameKala");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Model
         {
             get
@@ -823,13 +823,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Model");
-                this._Model = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Model = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Model");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Color
         {
             get
@@ -839,13 +839,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Color");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Tedad
         {
             get
@@ -855,13 +855,13 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Tedad");
-                this._Tedad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Tedad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tedad");
             }
         }
 
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Money
         {
             get
@@ -871,7 +871,7 @@ namespace Entity_FrameWork
             set
             {
                 this.ReportPropertyChanging("Money");
-                this._Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Money");
             }
         }

@@ -1,0 +1,12 @@
+CREATE TABLE Table_TelephoneCompany (id INTEGER PRIMARY KEY AUTOINCREMENT, CompanyName nvarchar, NameBakshe nvarchar, NameMassol nvarchar, Telephone nvarchar, Mobile nvarchar, Address nvarchar);
+CREATE TABLE Table_TelephonePerson (id INTEGER PRIMARY KEY AUTOINCREMENT, Name nvarchar, LastName nvarchar, Telephone nvarchar, Mobile nvarchar, Address nvarchar);
+CREATE TABLE Table_User (id INTEGER PRIMARY KEY AUTOINCREMENT, User nvarchar, Password nvarchar);
+CREATE TABLE Table_Comment (id INTEGER PRIMARY KEY AUTOINCREMENT, DateComment nvarchar, Comment nvarchar);
+CREATE TABLE Table_Kala (CodKala INTEGER PRIMARY KEY AUTOINCREMENT, NameKala nvarchar, image blob, Model nvarchar, Color nvarchar, Tedad nvarchar, Money int);
+CREATE TABLE Table_Customer (CodFactor INTEGER PRIMARY KEY AUTOINCREMENT, Buyer nvarchar, DateBuy nvarchar, CommnetBuy nvarchar, Money int);
+CREATE TABLE Table_Factor (CodFactor int NOT NULL, CodKala int, NameKala nvarchar, Model nvarchar, Color nvarchar, Tedad nvarchar, Money int);
+CREATE TABLE Table_Sherkat (CodCompany INTEGER PRIMARY KEY AUTOINCREMENT, CompanyName nvarchar, Comment nvarchar);
+CREATE TABLE Table_Kharid (CodCompany int NOT NULL, CodBuy INTEGER PRIMARY KEY AUTOINCREMENT, DateBuy nvarchar, Money int);
+CREATE TABLE Table_DataBuy (CodBuy int NOT NULL, CodKala int, NameKala nvarchar, Model nvarchar, Color nvarchar, Tedad nvarchar, Money int NOT NULL);
+CREATE VIEW ViewFactor AS SELECT c.CodFactor, c.Buyer, c.DateBuy, f.NameKala, f.Model, f.Tedad, f.Money FROM Table_Customer c JOIN Table_Factor f ON f.CodFactor = c.CodFactor;
+CREATE VIEW ViewFactorNew AS SELECT c.CodFactor, c.Buyer, c.DateBuy, f.NameKala, f.Model, f.Color, f.Tedad, CAST(f.Money AS nvarchar) AS Money FROM Table_Customer c JOIN Table_Factor f ON f.CodFactor = c.CodFactor;

@@ -13,14 +13,17 @@ namespace Entity_FrameWork
         public Entity_FrameWorkEntities5()
             : base("name=Entity_FrameWorkEntities5", "Entity_FrameWorkEntities5")
         {
+            ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
         public Entity_FrameWorkEntities5(string connectionString)
             : base(connectionString, "Entity_FrameWorkEntities5")
         {
+            ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
         public Entity_FrameWorkEntities5(EntityConnection connection)
             : base(connection, "Entity_FrameWorkEntities5")
         {
+            ContextOptions.EnsureTransactionsForFunctionsAndCommands = false;
         }
         #endregion
         #region ObjectSet Properties

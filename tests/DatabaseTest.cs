@@ -1,13 +1,12 @@
 using System;
 using System.IO;
-using Entity_FrameWork;
 
 namespace Entity_FrameWork.Tests
 {
     /// <summary>Each test starts on a fresh database made from Entity_FrameWork.sql.</summary>
     public abstract class DatabaseTest
     {
-        protected static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
+        static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
 
         protected DatabaseTest()
         {

@@ -6,6 +6,15 @@ using System.Xml.Serialization;
 
 #pragma warning disable 1591
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("Model", "FK_Table_Factor_Table_Customer", "Table_Customer", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Entity_FrameWork.Table_Customer), "Table_Factor", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Entity_FrameWork.Table_Factor), true)]
+[assembly: EdmRelationshipAttribute("Model", "FK_Table_DataBuy_Table_Kharid", "Table_Kharid", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Entity_FrameWork.Table_Kharid), "Table_DataBuy", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Entity_FrameWork.Table_DataBuy), true)]
+[assembly: EdmRelationshipAttribute("Model", "FK_Table_Kharid_Table_Sherkat", "Table_Sherkat", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Entity_FrameWork.Table_Sherkat), "Table_Kharid", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Entity_FrameWork.Table_Kharid), true)]
+
+#endregion
+
 namespace Entity_FrameWork
 {
     #region Entities

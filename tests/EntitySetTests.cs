@@ -51,8 +51,8 @@ namespace Entity_FrameWork.Tests
             using (var db = new Entity_FrameWorkEntities5())
             {
                 var customer = new Table_Customer { Buyer = "Ali", DateBuy = "1399/05/12" };
-                db.Table_Customer.AddObject(customer);
                 customer.Table_Factor = new Table_Factor { CodKala = 1, NameKala = "Monitor", Model = "M24", Color = "Black", Tedad = "2", Money = 2400 };
+                db.Table_Customer.AddObject(customer);
                 db.SaveChanges();
                 codFactor = customer.CodFactor;
             }
@@ -76,12 +76,11 @@ namespace Entity_FrameWork.Tests
             using (var db = new Entity_FrameWorkEntities5())
             {
                 var company = new Table_Sherkat { CompanyName = "Pars", Comment = "supplier" };
-                db.Table_Sherkat.AddObject(company);
                 var kharid = new Table_Kharid { DateBuy = "1399/06/01", Money = 500 };
-                db.Table_Kharid.AddObject(kharid);
                 kharid.Table_Sherkat = company;
                 kharid.Table_DataBuy.Add(new Table_DataBuy { CodKala = 1, NameKala = "Monitor", Tedad = "3", Money = 300 });
                 kharid.Table_DataBuy.Add(new Table_DataBuy { CodKala = 2, NameKala = "Mouse", Tedad = "4", Money = 200 });
+                db.Table_Kharid.AddObject(kharid);
                 db.SaveChanges();
             }
             using (var db = new Entity_FrameWorkEntities5())

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -33,14 +32,15 @@ namespace Entity_FrameWork.Tests
         [Fact]
         public void RestoreBringsBackTheRowsOfTheBackup()
         {
-            File.Delete("Backup.db"); // VACUUM INTO writes only a new file
             using (var db = new Entity_FrameWorkEntities5())
             {
-                db.Table_Kala.AddObject(new Table_Kala { NameKala = "Monitor", Tedad = "10", image = new byte[] { 7, 8 } });
+                db.Table_Kala.AddObject(new Table_Kala { NameKala = "Monitor", Tedad = "12", image = new byte[] { 7, 8 } });
                 db.Table_Kala.AddObject(new Table_Kala { NameKala = "Mouse", Tedad = "5" });
                 int ali = db.Sp_InsertCustomer("Ali", "1399/05/12").Single().Value;
                 db.Sp_InsertFactor(ali, "Monitor", "M24", "Black", "2", 2400).Single();
                 db.SaveChanges();
+                db.Sp_Backup("Entity_FrameWork", "Backup.db");
+                db.Sp_UpdateTedad(1, 2).Single();
                 db.Sp_Backup("Entity_FrameWork", "Backup.db");
 
                 db.Sp_UpdateTedad(1, 4).Single();

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -36,9 +38,13 @@ namespace Entity_FrameWork.Tests
             {
                 db.Table_Kala.AddObject(new Table_Kala { NameKala = "Monitor", Tedad = "12", image = new byte[] { 7, 8 } });
                 db.Table_Kala.AddObject(new Table_Kala { NameKala = "Mouse", Tedad = "5" });
+                db.Table_TelephoneCompany.AddObject(new Table_TelephoneCompany { CompanyName = "Pars" });
                 int ali = db.Sp_InsertCustomer("Ali", "1399/05/12").Single().Value;
                 db.Sp_InsertFactor(ali, "Monitor", "M24", "Black", "2", 2400).Single();
                 db.SaveChanges();
+                File.Delete("Backup.db");
+                Assert.ThrowsAny<Exception>(() => db.Sp_Restore());
+                Assert.Equal(1, db.Table_TelephoneCompany.Count());
                 db.Sp_Backup("Entity_FrameWork", "Backup.db");
                 db.Sp_UpdateTedad(1, 2).Single();
                 db.Sp_Backup("Entity_FrameWork", "Backup.db");
